@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Finance.Domain.DTO
+{
+    /// <summary>
+    /// Controle ao acesso ao app mobile do cliente
+    /// </summary>
+    [Table("Acesso")]
+    public class AcessoDTO : BaseDTO
+    {
+        /// <summary>
+        /// Mirrors the Acesso entity field for field, including its defaults.
+        /// </summary>
+        [Column(Order = 1)]
+        public int IdUsuario { get; set; }
+        [Column(Order = 2)]
+        public int IdConsultor { get; set; }
+        [Column(Order = 3)]
+        public int? IdCliente { get; set; }
+        /// <summary>
+        /// Starts at 0.
+        /// </summary>
+        [Column(Order = 4)]
+        public int Sms { get; set; } = 0;
+        /// <summary>
+        /// At most 13 characters.
+        /// </summary>
+        [StringLength(13)]
+        [DataType(DataType.Text)]
+        [Column(Order = 5)]
+        public string? Celular { get; set; }
+        /// <summary>
+        /// Required and limited to 11 characters.
+        /// </summary>
+        [Required]
+        [StringLength(11)]
+        [DataType(DataType.Text)]
+        [Column(Order = 6)]
+        public string? Cpf { get; set; }
+        /// <summary>
+        /// At most 6 characters.
+        /// </summary>
+        [StringLength(6)]
+        [DataType(DataType.Text)]
+        [Column(Order = 7)]
+        public string? Codigo { get; set; }
+        /// <summary>
+        /// Defaults to today's date in server local time.
+        /// </summary>
+        [Required]
+        [Column(Order = 8, TypeName = "date")]
+        [DataType(DataType.Date)]
+        public DateTime DataCadastro { get; set; } = DateTime.Today.Date;
+        /// <summary>
+        /// Null until the record is changed.
+        /// </summary>
+        [Column(Order = 9, TypeName = "date")]
+        [DataType(DataType.Date)]
+        public DateTime? DataAtualizacao { get; set; } = null;
+        /// <summary>
+        /// Defaults to 1 for new objects.
+        /// </summary>
+        [Column(Order = 10)]
+        public int Ativo { get; set; } = 1;
+    }
+}
