@@ -6,11 +6,11 @@ using System.Text.Json;
 using Finance.Domain.DTO;
 
 // Validates one JSON record from standard input as the library class named by the first argument.
-var type = typeof(BaseDTO).Assembly.GetTypes()
-    .FirstOrDefault(t => t.IsClass && !t.IsAbstract && t.Name == args.FirstOrDefault());
+var name = args.FirstOrDefault();
+var type = typeof(BaseDTO).Assembly.GetTypes().FirstOrDefault(t => t.IsClass && !t.IsAbstract && t.Name == name);
 if (type == null)
 {
-    Console.Error.WriteLine($"Finance.Domain has no class named '{args.FirstOrDefault()}'");
+    Console.Error.WriteLine($"Finance.Domain has no class named '{name}'");
     return 2;
 }
 
