@@ -14,8 +14,8 @@ namespace Finance.Domain.Mappers
         /// </summary>
         BaseEntity MapperDtoToEntity(D dto);
 
-        IEnumerable<D> MapperListDto(IEnumerable<D> dto);
+        IEnumerable<D> MapperListDto(IEnumerable<E> entities);
 
-        D MapperEntityToDto(D dto);
+        D MapperEntityToDto(E entity);
     }
 }
